@@ -1,0 +1,3 @@
+#:project ../src/Program.csproj
+System.Console.WriteLine(Site.ShareUnc);
+System.Console.WriteLine(Site.LoginUrl);
